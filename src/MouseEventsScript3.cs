@@ -1,0 +1,43 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class MouseEventsScript3 : MonoBehaviour
+{
+    public MouseEventsScript3()
+    {
+    }
+
+    public void OnMouseDown()
+    {
+        // Keeps the object's screen depth, so dragging moves it in a plane at constant distance
+        // from the camera.
+        screenSpace = Camera.main.WorldToScreenPoint(transform.position);
+        // Offset between the object and the world point under the cursor, so the object does not
+        // jump to centre on the pointer.
+        offset = transform.position
+            - Camera.main.ScreenToWorldPoint(
+                new Vector3(Input.mousePosition.x, Input.mousePosition.y, ((Vector3)screenSpace).z)
+            );
+    }
+
+    public void OnMouseDrag()
+    {
+        Vector3 vector;
+        object value;
+        vector = new Vector3(
+            Input.mousePosition.x,
+            Input.mousePosition.y,
+            ((Vector3)screenSpace).z
+        );
+        // Adding the press-time offset keeps the grabbed point under the cursor throughout the
+        // drag.
+        value = Camera.main.ScreenToWorldPoint(vector)
+            + (Vector3)offset;
+        transform.position = (Vector3)value;
+    }
+
+    public void Main()
+    {
+    }
+}
