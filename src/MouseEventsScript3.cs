@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class MouseEventsScript3 : MonoBehaviour
 {
+    public object screenSpace;
+    public object offset;
+
     public MouseEventsScript3()
     {
     }
