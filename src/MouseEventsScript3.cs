@@ -4,8 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class MouseEventsScript3 : MonoBehaviour
 {
-    public object screenSpace;
-    public object offset;
+    public Vector3 screenSpace;
+    public Vector3 offset;
 
     public MouseEventsScript3()
     {
@@ -20,24 +20,21 @@ public partial class MouseEventsScript3 : MonoBehaviour
         // jump to centre on the pointer.
         offset = transform.position
             - Camera.main.ScreenToWorldPoint(
-                new Vector3(Input.mousePosition.x, Input.mousePosition.y, ((Vector3)screenSpace).z)
+                new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenSpace.z)
             );
     }
 
     public void OnMouseDrag()
     {
-        Vector3 vector;
-        object value;
-        vector = new Vector3(
+        Vector3 vector = new Vector3(
             Input.mousePosition.x,
             Input.mousePosition.y,
-            ((Vector3)screenSpace).z
+            screenSpace.z
         );
         // Adding the press-time offset keeps the grabbed point under the cursor throughout the
         // drag.
-        value = Camera.main.ScreenToWorldPoint(vector)
-            + (Vector3)offset;
-        transform.position = (Vector3)value;
+        transform.position = Camera.main.ScreenToWorldPoint(vector)
+            + offset;
     }
 
     public void Main()
